@@ -130,6 +130,8 @@ namespace ctiencrypt
         private CheckBox cb_CTI2_ShowCharMain;
         private CheckBox cb_CTI1_showOutputChar;
         private Button bt_cti2_clearKey;
+        private ContextMenuStrip contextMenuStrip1;
+        private ToolStripMenuItem activateBenckmarkToolStripMenuItem;
         private List<NumericUpDown> NumericCol = new List<NumericUpDown>();
 
         /// <summary>
@@ -565,7 +567,7 @@ namespace ctiencrypt
                     {
                         builder.AppendFormat(textBox_Separator.Text + "\r\n", new object[0]);
                     }
-                    builder.AppendFormat(checkBox_enableTypeSafe.Checked.ToString(), new object[0]);
+                    builder.AppendFormat(checkBox_enableTypeSafe.Checked.ToString() + "\r\n", new object[0]);
                     if (textBox_ProcessorId.Text.Trim().Length != 0)
                     {
                         builder.AppendFormat(textBox_ProcessorId.Text + "\r\n", new object[0]);
@@ -1297,6 +1299,7 @@ namespace ctiencrypt
             DataGridViewCellStyle dataGridViewCellStyle4 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle5 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle6 = new DataGridViewCellStyle();
+            components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Form1));
             tabControl1 = new TabControl();
             tabPageTwoWay = new TabPage();
@@ -1397,6 +1400,8 @@ namespace ctiencrypt
             label32 = new Label();
             label31 = new Label();
             fontDialog1 = new FontDialog();
+            contextMenuStrip1 = new ContextMenuStrip(components);
+            activateBenckmarkToolStripMenuItem = new ToolStripMenuItem();
             tabControl1.SuspendLayout();
             tabPageTwoWay.SuspendLayout();
             panel1.SuspendLayout();
@@ -1420,6 +1425,7 @@ namespace ctiencrypt
             tabPage6.SuspendLayout();
             panel_About.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)pictureBox1).BeginInit();
+            contextMenuStrip1.SuspendLayout();
             SuspendLayout();
             // 
             // tabControl1
@@ -1428,6 +1434,7 @@ namespace ctiencrypt
             tabControl1.Controls.Add(tabPage2);
             tabControl1.Controls.Add(tabPageBenchmark);
             tabControl1.Controls.Add(tabPage6);
+            tabControl1.ContextMenuStrip = contextMenuStrip1;
             tabControl1.Dock = DockStyle.Fill;
             tabControl1.Location = new Point(0, 0);
             tabControl1.Name = "tabControl1";
@@ -2539,6 +2546,19 @@ namespace ctiencrypt
             fontDialog1.MaxSize = 36;
             fontDialog1.ScriptsOnly = true;
             // 
+            // contextMenuStrip1
+            // 
+            contextMenuStrip1.Items.AddRange(new ToolStripItem[] { activateBenckmarkToolStripMenuItem });
+            contextMenuStrip1.Name = "contextMenuStrip1";
+            contextMenuStrip1.Size = new Size(181, 26);
+            // 
+            // activateBenckmarkToolStripMenuItem
+            // 
+            activateBenckmarkToolStripMenuItem.Name = "activateBenckmarkToolStripMenuItem";
+            activateBenckmarkToolStripMenuItem.Size = new Size(180, 22);
+            activateBenckmarkToolStripMenuItem.Text = "Activate Benchmark";
+            activateBenckmarkToolStripMenuItem.Click += new EventHandler(activateBenckmarkToolStripMenuItem_Click);
+            // 
             // Form1
             // 
             AutoScaleDimensions = new SizeF(6F, 13F);
@@ -2583,6 +2603,7 @@ namespace ctiencrypt
             panel_About.ResumeLayout(false);
             panel_About.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)pictureBox1).EndInit();
+            contextMenuStrip1.ResumeLayout(false);
             ResumeLayout(false);
         }
     }
