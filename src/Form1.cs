@@ -1261,6 +1261,7 @@ namespace ctiencrypt
 
             dgvBM.ClearSelection();
             dgvBM.EndEdit();
+            dgvBM.Invalidate();
         }
 
 
@@ -2404,6 +2405,7 @@ namespace ctiencrypt
             // 
             colnSelect.HeaderText = "";
             colnSelect.Name = "colnSelect";
+            colnSelect.ReadOnly = true;
             colnSelect.Width = 40;
             // 
             // colnTextLength

@@ -29,8 +29,13 @@ namespace ctiencrypt.Tests
             return selected;
         }
 
+        /// <summary>
+        /// A real mouse click makes the cell current and begins its edit before CellClick.
+        /// </summary>
         private void ClickCell(int column, int row)
         {
+            Grid.CurrentCell = Grid.Rows[row].Cells[column];
+            Grid.BeginEdit(false);
             typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Grid, new object[] { new DataGridViewCellEventArgs(column, row) });
         }
 
