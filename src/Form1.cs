@@ -17,6 +17,8 @@ namespace ctiencrypt
         private Timer timer3;
         private DateTime dtime1;
         private CTIProcess curpro;
+        // One tool tip serves every Copy click, so repeated clicks create no new windows.
+        private ToolTip copyToolTip = new ToolTip();
         private IContainer components;
         private TabControl tabControl1;
         private TabPage tabPageTwoWay;
@@ -504,14 +506,14 @@ namespace ctiencrypt
                 StringBuilder builder = new StringBuilder();
                 if (copyOptions == 1)
                 {
-                    builder.AppendFormat("Main Input Text: " + textBox_usernamePassword.Text, new object[0]);
+                    builder.Append("Main Input Text: " + textBox_usernamePassword.Text);
                     if (textBox_EncryptKey.Text != "")
                     {
-                        builder.AppendFormat("\r\nEncrypt Key 1: " + textBox_EncryptKey.Text, new object[0]);       
+                        builder.Append("\r\nEncrypt Key 1: " + textBox_EncryptKey.Text);       
                     }
                     if (textBox_EncryptKey2.Text != "")
                     {
-                        builder.AppendFormat("\r\nEncrypt Key 2: " + textBox_EncryptKey2.Text, new object[0]);
+                        builder.Append("\r\nEncrypt Key 2: " + textBox_EncryptKey2.Text);
                     }
                     builder.AppendFormat("\r\nOutput Format: " + ((string)comboBox1.SelectedItem) + "\r\nNumber of Output Blocks: " + numericUpDown_NumberOfBlocks.Value.ToString(), new object[0]);
                     builder.AppendFormat("\r\nSize of Each Block: ", new object[0]);
@@ -526,29 +528,29 @@ namespace ctiencrypt
                     }
                     if (numericUpDown_NumberOfBlocks.Value != 1)
                     {
-                        builder.AppendFormat("\r\nSeparator Symbol: " + textBox_Separator.Text, new object[0]);
+                        builder.Append("\r\nSeparator Symbol: " + textBox_Separator.Text);
                     }
                     builder.AppendFormat("\r\nEnable Type-Safe Character: " + checkBox_enableTypeSafe.Checked.ToString(), new object[0]);
                     if (textBox_ProcessorId.Text.Trim().Length != 0)
                     {
-                        builder.AppendFormat("\r\nEncrypt with Processor ID: " + textBox_ProcessorId.Text, new object[0]);
+                        builder.Append("\r\nEncrypt with Processor ID: " + textBox_ProcessorId.Text);
                     }
                     if (textBox_HardDriveSerial.Text.Trim().Length != 0)
                     {
-                        builder.AppendFormat("\r\nEncrypt with Hard Disk Serial No: " + textBox_HardDriveSerial.Text, new object[0]);
+                        builder.Append("\r\nEncrypt with Hard Disk Serial No: " + textBox_HardDriveSerial.Text);
                     }
                     builder.Append("\r\nEncrypted Code: " + textBox_output.Text);
                 }
                 else if (copyOptions != 3)
                 {
-                    builder.AppendFormat(textBox_usernamePassword.Text + "\r\n", new object[0]);
+                    builder.Append(textBox_usernamePassword.Text + "\r\n");
                     if (textBox_EncryptKey.Text != "")
                     {
-                        builder.AppendFormat(textBox_EncryptKey.Text + "\r\n", new object[0]);
+                        builder.Append(textBox_EncryptKey.Text + "\r\n");
                     }
                     if (textBox_EncryptKey2.Text != "")
                     {
-                        builder.AppendFormat(textBox_EncryptKey2.Text + "\r\n", new object[0]);
+                        builder.Append(textBox_EncryptKey2.Text + "\r\n");
                     }
                     builder.AppendFormat(((string)comboBox1.SelectedItem) + "\r\n", new object[0]);
                     builder.AppendFormat(numericUpDown_NumberOfBlocks.Value.ToString() + "\r\n", new object[0]);
@@ -565,16 +567,16 @@ namespace ctiencrypt
                     // labelled layout.
                     if (numericUpDown_NumberOfBlocks.Value != 1)
                     {
-                        builder.AppendFormat(textBox_Separator.Text + "\r\n", new object[0]);
+                        builder.Append(textBox_Separator.Text + "\r\n");
                     }
                     builder.AppendFormat(checkBox_enableTypeSafe.Checked.ToString() + "\r\n", new object[0]);
                     if (textBox_ProcessorId.Text.Trim().Length != 0)
                     {
-                        builder.AppendFormat(textBox_ProcessorId.Text + "\r\n", new object[0]);
+                        builder.Append(textBox_ProcessorId.Text + "\r\n");
                     }
                     if (textBox_HardDriveSerial.Text.Trim().Length != 0)
                     {
-                        builder.AppendFormat(textBox_HardDriveSerial.Text + "\r\n", new object[0]);
+                        builder.Append(textBox_HardDriveSerial.Text + "\r\n");
                     }
                 }
                 if (copyOptions != 1)
@@ -657,6 +659,7 @@ namespace ctiencrypt
         private void button_GetCpuID_Click(object sender, EventArgs e)
         {
             label_loadingProcessorID.Visible = true;
+            label_loadingProcessorID.Refresh();
             // The lookup runs on the UI thread. Setting the text fires TextChanged, which
             // regenerates the code.
             textBox_ProcessorId.Text = CTI1.FindProcessorId().Trim();
@@ -923,9 +926,8 @@ namespace ctiencrypt
                 {
                     Clipboard.Clear();
                     Clipboard.SetDataObject(texti, true);
-                    ToolTip toolTip = new ToolTip();
-                    toolTip.ToolTipTitle = "Copy to Clipboard";
-                    toolTip.Show("Copied.", this, bt_cti2_input_copy.Location.X, bt_cti2_input_copy.Location.Y, 500);
+                    copyToolTip.ToolTipTitle = "Copy to Clipboard";
+                    copyToolTip.Show("Copied.", this, bt_cti2_input_copy.Location.X, bt_cti2_input_copy.Location.Y, 500);
                     exit = true;
                 }
                 catch

@@ -70,16 +70,16 @@ namespace ctiencrypt.Tests
         [Fact]
         public void CopyButtonsPutTheCodeAndTheInputsOnTheClipboard()
         {
-            Box("textBox_usernamePassword").Text = "main";
+            Box("textBox_usernamePassword").Text = "{main}";
             Box("textBox_EncryptKey").Text = "one";
             Box("textBox_ProcessorId").Text = "cpu";
             string code = Output;
             Click("button_CopyOutput");
             Assert.Equal(code, Clipboard.GetText());
             Click("button_CopyInputOutput");
-            Assert.Equal("main\r\none\r\nAll\r\n1\r\n30\r\nFalse\r\ncpu\r\n" + code, Clipboard.GetText());
+            Assert.Equal("{main}\r\none\r\nAll\r\n1\r\n30\r\nFalse\r\ncpu\r\n" + code, Clipboard.GetText());
             Click("button_CopyAll");
-            Assert.Equal("Main Input Text: main\r\nEncrypt Key 1: one\r\nOutput Format: All\r\nNumber of Output Blocks: 1\r\nSize of Each Block: 30\r\nEnable Type-Safe Character: False\r\nEncrypt with Processor ID: cpu\r\nEncrypted Code: " + code, Clipboard.GetText());
+            Assert.Equal("Main Input Text: {main}\r\nEncrypt Key 1: one\r\nOutput Format: All\r\nNumber of Output Blocks: 1\r\nSize of Each Block: 30\r\nEnable Type-Safe Character: False\r\nEncrypt with Processor ID: cpu\r\nEncrypted Code: " + code, Clipboard.GetText());
             Assert.Empty(dialogs);
         }
 
