@@ -713,8 +713,7 @@ namespace ctiencrypt
             {
                 ToolTip toolTip = new ToolTip();
                 toolTip.ToolTipTitle = "Cannot Encrypt";
-                // 0x5dc is the display duration in milliseconds, which is 1500 ms.
-                toolTip.Show("Input text is empty.\nNothing to encrypt.", this, bt_cti2_encrypt.Location.X, bt_cti2_encrypt.Location.Y, 0x5dc);
+                toolTip.Show("Input text is empty.\nNothing to encrypt.", this, bt_cti2_encrypt.Location.X, bt_cti2_encrypt.Location.Y, 1500);
             }
             else
             {
@@ -733,7 +732,7 @@ namespace ctiencrypt
             {
                 ToolTip toolTip = new ToolTip();
                 toolTip.ToolTipTitle = "Cannot Decrypt";
-                toolTip.Show("Input text is empty.\nNothing to decrypt.", this, bt_cti2_decrypt.Location.X, bt_cti2_decrypt.Location.Y, 0x5dc);
+                toolTip.Show("Input text is empty.\nNothing to decrypt.", this, bt_cti2_decrypt.Location.X, bt_cti2_decrypt.Location.Y, 1500);
             }
             else
             {
@@ -2391,7 +2390,7 @@ namespace ctiencrypt
             dgvBM.Columns.AddRange(new DataGridViewColumn[] { colnSelect, colnTextLength, colnKey1, colnKey2, colnKey3, colnKey4 });
             dataGridViewCellStyle1.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle1.BackColor = Color.White;
-            dataGridViewCellStyle1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0x86);
+            dataGridViewCellStyle1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 134);
             dataGridViewCellStyle1.ForeColor = Color.Black;
             dataGridViewCellStyle1.SelectionBackColor = Color.White;
             dataGridViewCellStyle1.SelectionForeColor = Color.Black;
