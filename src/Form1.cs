@@ -515,22 +515,22 @@ namespace ctiencrypt
                     {
                         builder.Append("\r\nEncrypt Key 2: " + textBox_EncryptKey2.Text);
                     }
-                    builder.AppendFormat("\r\nOutput Format: " + ((string)comboBox1.SelectedItem) + "\r\nNumber of Output Blocks: " + numericUpDown_NumberOfBlocks.Value.ToString(), new object[0]);
-                    builder.AppendFormat("\r\nSize of Each Block: ", new object[0]);
+                    builder.Append("\r\nOutput Format: " + comboBox1.SelectedItem + "\r\nNumber of Output Blocks: " + numericUpDown_NumberOfBlocks.Value.ToString());
+                    builder.Append("\r\nSize of Each Block: ");
 
                     for (int i = 0; i < (int)numericUpDown_NumberOfBlocks.Value; i++)
                     {
-                        builder.AppendFormat(NumericCol[i].Value.ToString(), new object[0]);
+                        builder.Append(NumericCol[i].Value.ToString());
                         if (i != (numericUpDown_NumberOfBlocks.Value) - 1)
                         {
-                            builder.AppendFormat(", ", new object[0]);
+                            builder.Append(", ");
                         }
                     }
                     if (numericUpDown_NumberOfBlocks.Value != 1)
                     {
                         builder.Append("\r\nSeparator Symbol: " + textBox_Separator.Text);
                     }
-                    builder.AppendFormat("\r\nEnable Type-Safe Character: " + checkBox_enableTypeSafe.Checked.ToString(), new object[0]);
+                    builder.Append("\r\nEnable Type-Safe Character: " + checkBox_enableTypeSafe.Checked.ToString());
                     if (textBox_ProcessorId.Text.Trim().Length != 0)
                     {
                         builder.Append("\r\nEncrypt with Processor ID: " + textBox_ProcessorId.Text);
@@ -552,24 +552,24 @@ namespace ctiencrypt
                     {
                         builder.Append(textBox_EncryptKey2.Text + "\r\n");
                     }
-                    builder.AppendFormat(((string)comboBox1.SelectedItem) + "\r\n", new object[0]);
-                    builder.AppendFormat(numericUpDown_NumberOfBlocks.Value.ToString() + "\r\n", new object[0]);
+                    builder.Append(comboBox1.SelectedItem + "\r\n");
+                    builder.Append(numericUpDown_NumberOfBlocks.Value.ToString() + "\r\n");
                     for (int j = 0; j < (int)numericUpDown_NumberOfBlocks.Value; j++)
                     {
-                        builder.AppendFormat(NumericCol[j].Value.ToString(), new object[0]);
+                        builder.Append(NumericCol[j].Value.ToString());
                         if (j != (numericUpDown_NumberOfBlocks.Value - 1))
                         {
-                            builder.AppendFormat(", ", new object[0]);
+                            builder.Append(", ");
                         }
                     }
-                    builder.AppendFormat("\r\n", new object[0]);
+                    builder.Append("\r\n");
                     // The separator line is written only for two or more blocks, matching the
                     // labelled layout.
                     if (numericUpDown_NumberOfBlocks.Value != 1)
                     {
                         builder.Append(textBox_Separator.Text + "\r\n");
                     }
-                    builder.AppendFormat(checkBox_enableTypeSafe.Checked.ToString() + "\r\n", new object[0]);
+                    builder.Append(checkBox_enableTypeSafe.Checked.ToString() + "\r\n");
                     if (textBox_ProcessorId.Text.Trim().Length != 0)
                     {
                         builder.Append(textBox_ProcessorId.Text + "\r\n");
@@ -586,7 +586,7 @@ namespace ctiencrypt
                 // Happens when only the code is copied and the output is empty.
                 if (builder.ToString() == "")
                 {
-                    builder.AppendFormat("-- None --", new object[0]);
+                    builder.Append("-- None --");
                 }
 
                 try
@@ -1179,7 +1179,7 @@ namespace ctiencrypt
                 // pattern length. It can overshoot the row's target by up to one pattern length.
                 while (sb.Length < p.Value)
                 {
-                    sb.AppendFormat(rawString);
+                    sb.Append(rawString);
                 }
 
                 // Column k is timed with k + 1 copies of the same key. One CTI2 instance is reused
