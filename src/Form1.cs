@@ -197,8 +197,7 @@ namespace ctiencrypt
             MessageBox.Show("");
             if (e.Delta > 0)
             {
-                int delta = e.Delta;
-                MessageBox.Show(delta.ToString());
+                MessageBox.Show(e.Delta.ToString());
             }
             else
             {
@@ -848,11 +847,10 @@ namespace ctiencrypt
             textBox_cti2_MainText.Text = text;
             // The box is disabled after showing the result. ResetCTI2 enables it again.
             textBox_cti2_MainText.Enabled = false;
-            DateTime time1 = DateTime.Now;
             // The span starts at the button click, so it includes the trim and the timer delay.
             // Only the Seconds and Milliseconds parts are shown, so whole minutes do not appear in
             // the label.
-            TimeSpan span = (TimeSpan)(time1 - this.dtime1);
+            TimeSpan span = DateTime.Now - this.dtime1;
             lb_cit2_timeused.Text = span.Seconds.ToString() + " seconds " + span.Milliseconds.ToString() + " miliseceonds";
 
         }
@@ -887,8 +885,7 @@ namespace ctiencrypt
             textBox_cti2_MainText.Clear();
             textBox_cti2_MainText.Text = text;
             textBox_cti2_MainText.Enabled = false;
-            DateTime time1 = DateTime.Now;
-            TimeSpan span = (TimeSpan)(time1 - this.dtime1);
+            TimeSpan span = DateTime.Now - this.dtime1;
             lb_cit2_timeused.Text = span.Seconds.ToString() + " seconds " + span.Milliseconds.ToString() + " miliseceonds";
         }
 
